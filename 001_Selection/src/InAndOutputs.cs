@@ -1,5 +1,5 @@
 using HTLibrary;
-using RefProp;
+using static Selection.RefProp;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 namespace Selection
 {
-    using InAndOutputs;
+    using static InAndOutputs;
     using Microsoft.Reporting.WinForms;
     using System;
     using System.ComponentModel;
