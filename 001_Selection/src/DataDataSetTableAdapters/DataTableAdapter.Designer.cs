@@ -1,6 +1,128 @@
 namespace Selection.DataDataSetTableAdapters {
     public partial class DataTableAdapter : global::System.ComponentModel.Component {
         
+        private global::Mono.Data.Sqlite.SqliteDataAdapter _adapter;
+        
+        private global::Mono.Data.Sqlite.SqliteConnection _connection;
+        
+        private global::Mono.Data.Sqlite.SqliteCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::Mono.Data.Sqlite.SqliteDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::Mono.Data.Sqlite.SqliteConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::Mono.Data.Sqlite.SqliteCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        /// <summary>
+        /// The insert command takes the 51 columns of table Data, in Insert's order, as positional
+        /// parameters.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::Mono.Data.Sqlite.SqliteDataAdapter();
+            global::System.Collections.Generic.List<string> columns = new global::System.Collections.Generic.List<string>();
+            foreach (global::System.Data.DataColumn column in new global::Selection.DataDataSet.DataDataTable().Columns) {
+                columns.Add(column.ColumnName);
+            }
+            this._adapter.InsertCommand = new global::Mono.Data.Sqlite.SqliteCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO Data (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.ConvertAll(column => "?")) + ")";
+            foreach (string column in columns) {
+                this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter(column));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::Mono.Data.Sqlite.SqliteConnection();
+            this._connection.ConnectionString = global::System.Configuration.ConfigurationManager.ConnectionStrings["Selection.Properties.Settings.DataConnectionString"].ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::Mono.Data.Sqlite.SqliteCommand[2];
+            this._commandCollection[0] = new global::Mono.Data.Sqlite.SqliteCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT * FROM Data WHERE Model = ?";
+            this._commandCollection[0].Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Model"));
+            this._commandCollection[1] = new global::Mono.Data.Sqlite.SqliteCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT * FROM Data ORDER BY ID";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(global::Selection.DataDataSet.DataDataTable dataTable, string Model) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((Model == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(Model));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Every model, for the main window's model list.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillAll(global::Selection.DataDataSet.DataDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
