@@ -272,9 +272,9 @@ namespace Selection
                     {
                         conditions.IGV = 10;
                         // Once IGV is at its floor of 10, the target is raised to just above the
-                        // current output, so the loop condition fails on the next check and the
-                        // loop ends at minimum vane opening.
-                        Capacity = output.Q + 0.1;
+                        // current output of all compressors, so the per-compressor loop condition
+                        // fails on the next check and the loop ends at minimum vane opening.
+                        Capacity = (output.Q + 0.1) * outputs.compressorCount;
                     }
                     Hz = 50;
                     conditions.IGV = Math.Min(conditions.IGV, 100);
