@@ -439,7 +439,7 @@ namespace Selection
             elwt = new int[4];
             clwt = new int[4];
             bool C;
-            if ((compressortype == "磁悬浮变频离心式") | (compressortype == "Magnetic Bearing Centrifugal"))
+            if ((compressortype == "磁悬浮变频离心式") | (compressortype == "Oil-Free"))
             {
                 elwt[0] = elwt[1] = 5;
                 elwt[2] = elwt[3] = 15;
