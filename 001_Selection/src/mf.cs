@@ -158,7 +158,6 @@ namespace Selection
             inputs.ePasses = (int)(double)row["Evap_passes"];
             inputs.cPasses = (int)(double)row["Cond_passes"];
             inputs.OilFree = outputs.OilFree = (string)row["Compressor_Type"] == CompressorTypes[1];
-            outputs.AHRI = AHRI4Points;
             outputs.Surge = outputs.IGVMin = false;
             InAndOutputs.Switchs switchs = new InAndOutputs.Switchs { Serial = int.Parse((string)row["Compressor_Code"]), Types = inputs.OilFree ? 1 : 0 };
             double volts = double.Parse(inputs.electricity.Substring(0, inputs.electricity.IndexOf('V')));
@@ -251,7 +250,6 @@ namespace Selection
             results.e_Velocity = new double[count];
             results.c_Velocity = new double[count];
             results.RLA = new double[count];
-            results.T_Discharge = new double[count];
             results.PR_Surge = new double[count];
         }
 
@@ -280,7 +278,6 @@ namespace Selection
             results.condPressdrop[i] = condenser[6];
             results.c_Velocity[i] = condenser[2];
             results.RLA[i] = power * 1000 / (1.732 * volts * results.powerFactor);
-            results.T_Discharge[i] = output.T_discharge;
         }
 
         /// <summary>
