@@ -232,6 +232,9 @@ namespace Selection
             // choices reappear in the Selected column when the dialog is opened again.
             Options = "";
             this.comboBox1.Visible = false;
+            // Rows 20 px high, whatever the font, so each row's drop-down lands in its own Y band
+            // in listView1_MouseUp.
+            listView1.SmallImageList = new ImageList { ImageSize = new Size(1, 20) };
             // All four columns must stay 180 wide. The drop-down's X in listView1_MouseUp is Left
             // + 180 * 2 + 2, which puts it over the third column.
             listView1.Columns.Add("名称（Name）", 180);

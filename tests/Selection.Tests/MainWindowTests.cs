@@ -96,8 +96,11 @@ namespace Selection.Tests
                     Assert.Equal(8, rows.Items.Count);
                     // The oil-free type reaches OptionFrm under the name mf sets.
                     Assert.Equal("Standard（VFD）", rows.Items[0].SubItems[3].Text);
-                    rows.Items[0].SubItems[1].Text = "Standard";
-                    rows.Items[6].SubItems[1].Text = "ModBus";
+                    // Choose as a user does: mouse-up on the Protocol row, then a pick in the drop-down.
+                    System.Drawing.Rectangle protocol = rows.Items[6].Bounds;
+                    typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, protocol.X + 5, protocol.Y + protocol.Height / 2, 0) });
+                    Dialogs.Find<ComboBox>(form, "comboBox1").SelectedItem = "ModBus";
                     Dialogs.Find<Button>(form, "button1").PerformClick();
                 });
                 Assert.Equal("Protocol:ModBus/", window.outputs.Options);
