@@ -142,9 +142,7 @@ namespace Selection
                 return;
             }
 
-            DataDataSet.DataDataTable table = new DataDataSet.DataDataTable();
-            new DataTableAdapter().Fill(table, (string)comboBox_Model.SelectedItem);
-            DataRow row = table.Rows[0];
+            DataRow row = models.Rows[comboBox_Model.SelectedIndex];
             outputs.model = (string)row["Model"];
             outputs.compressModel1 = (string)row["Compressor_Model"];
             outputs.compressorCount = (double)row["Compressor_Number"];
