@@ -590,10 +590,10 @@ namespace Selection
         /// <param name="e"></param>
         private void comboBox1_MouseLeave(object sender, EventArgs e)
         {
-            // This writes the same value as the selection handler, so the Selected cell takes
-            // whatever the drop-down shows when the pointer leaves it.
+            // This writes the same value as the selection handler once an entry is chosen; with
+            // nothing chosen the Selected cell keeps what it had.
             OptionFrm.op1 = this.comboBox1.Text;
-            if (lvi != null)
+            if (lvi != null && comboBox1.SelectedIndex >= 0)
             lvi.SubItems[1].Text = OptionFrm.op1;
         }
 

@@ -98,9 +98,13 @@ namespace Selection.Tests
                     Assert.Equal("Standard（VFD）", rows.Items[0].SubItems[3].Text);
                     // Choose as a user does: mouse-up on the Protocol row, then a pick in the drop-down.
                     System.Drawing.Rectangle protocol = rows.Items[6].Bounds;
-                    typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, protocol.X + 5, protocol.Y + protocol.Height / 2, 0) });
-                    Dialogs.Find<ComboBox>(form, "comboBox1").SelectedItem = "ModBus";
+                    System.Reflection.MethodInfo mouseUp = typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    mouseUp.Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, protocol.X + 5, protocol.Y + protocol.Height / 2, 0) });
+                    ComboBox choices = Dialogs.Find<ComboBox>(form, "comboBox1");
+                    choices.SelectedItem = "ModBus";
+                    // Opened again and left with nothing chosen, the row keeps ModBus.
+                    mouseUp.Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, protocol.X + 5, protocol.Y + protocol.Height / 2, 0) });
+                    typeof(Control).GetMethod("OnMouseLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(choices, new object[] { System.EventArgs.Empty });
                     Dialogs.Find<Button>(form, "button1").PerformClick();
                 });
                 Assert.Equal("Protocol:ModBus/", window.outputs.Options);
