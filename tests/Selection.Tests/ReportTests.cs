@@ -19,6 +19,7 @@ namespace Selection.Tests
                     Assert.Contains("Cap0 = " + window.outputs.capacity[0].ToString("0"), text);
                     Assert.Contains("COP90 = " + (window.outputs.capacity[9] / window.outputs.power[9]).ToString("0.000"), text);
                     Assert.Contains("IPLV = " + window.outputs.IPLV, text);
+                    Assert.Contains("CEWTS100 = " + window.outputs.CEWTS[0], text);
                     Assert.Contains("DataSet1: 1 row(s)", text);
                     Assert.Contains("Model=LC-1260", text);
                 });
