@@ -102,6 +102,8 @@ namespace Selection
                 //在进度条上绘制文本
                 g.DrawString(Text, _TextFont, Brush, X, Y); 
                 m.Result = IntPtr.Zero; 
+                Brush.Dispose();
+                g.Dispose();
                 // 释放DC资源
                 ReleaseDC(m.HWnd, hDC); 
             }
