@@ -56,7 +56,7 @@ namespace Selection
 
 			/// <summary>
 			/// TK is in kelvin; PkPa receives the saturation pressure in kPa, which is also copied
-			/// to PS.
+			/// to PS. When setup or saturation fails, PkPa is NaN.
 			/// </summary>
 			public mf_net_wa__refprop(double TK, ref double PkPa)
 			{
@@ -83,8 +83,8 @@ namespace Selection
 
 				SETUPdll(ref nc, HFILES_ch, HFMIX_ch, HRF_ch, ref ierr, HERR_ch,
 					refpropfluidpathlength, refpropcharlength, lengthofreference, refpropcharlength);
-				// A nonzero ierr only shows the message box; execution continues with whatever the
-				// call left behind.
+				// A nonzero ierr shows the message box, skips the saturation call and leaves PkPa
+				// as NaN.
 				if (ierr != 0) CheckStatus(ierr, HERR_ch, "SETUPdll");
 
 				// saturation at given T
@@ -104,8 +104,9 @@ namespace Selection
 				rhog=0.0;
 
 
+				if (ierr == 0)
 				SATTdll(ref TK, x, ref kph, ref PkPa, ref rhof, ref rhog, XLIQ, XVAP, ref ierr, HERR_ch,refpropcharlength);
-				if (ierr != 0) CheckStatus(ierr, HERR_ch, "SATTdll");
+				if (ierr != 0 && CheckStatus(ierr, HERR_ch, "SATTdll")) PkPa = double.NaN;
 				//------------------------------------------------------------------
 				PS = PkPa;
 				//--------------------------------------------------------------------
@@ -122,8 +123,9 @@ namespace Selection
 					refpropfluidpathlength, refpropcharlength, lengthofreference, refpropcharlength);
 				if (ierr != 0) CheckStatus(ierr, HERR_ch, "SETUPdll");
 
+				if (ierr == 0)
 				SATTdll(ref TK, x, ref kph, ref PkPa, ref rhof, ref rhog, XLIQ, XVAP, ref ierr, HERR_ch, refpropcharlength);
-				if (ierr != 0) CheckStatus( ierr, HERR_ch,"SATPdll");
+				if (ierr != 0 && CheckStatus( ierr, HERR_ch,"SATPdll")) PkPa = double.NaN;
 				//------------------------------------------------------------------
 			}
 

@@ -59,6 +59,10 @@ namespace Selection.Tests
             new RefProp.mf_net_wa__refprop(313.15, ref p40);
             Assert.InRange(p0, 292.2, 293.2);
             Assert.InRange(p40, 1016.0, 1017.0);
+            // Above the critical point there is no saturation pressure: the error is shown and no pressure is given.
+            double above = 0;
+            Assert.NotEmpty(Dialogs.Run(() => new RefProp.mf_net_wa__refprop(400, ref above)));
+            Assert.True(double.IsNaN(above), "pressure given: " + above);
         }
 
         [Fact]
