@@ -98,12 +98,13 @@ namespace Selection.Tests
                     Assert.Equal("Standard（VFD）", rows.Items[0].SubItems[3].Text);
                     // Choose as a user does: mouse-up on the Protocol row, then a pick in the drop-down.
                     System.Drawing.Rectangle protocol = rows.Items[6].Bounds;
+                    object[] upOnProtocol = new object[] { new MouseEventArgs(MouseButtons.Left, 1, protocol.X + 5, protocol.Y + protocol.Height / 2, 0) };
                     System.Reflection.MethodInfo mouseUp = typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                    mouseUp.Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, protocol.X + 5, protocol.Y + protocol.Height / 2, 0) });
+                    mouseUp.Invoke(rows, upOnProtocol);
                     ComboBox choices = Dialogs.Find<ComboBox>(form, "comboBox1");
                     choices.SelectedItem = "ModBus";
                     // Opened again and left with nothing chosen, the row keeps ModBus.
-                    mouseUp.Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, protocol.X + 5, protocol.Y + protocol.Height / 2, 0) });
+                    mouseUp.Invoke(rows, upOnProtocol);
                     typeof(Control).GetMethod("OnMouseLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(choices, new object[] { System.EventArgs.Empty });
                     Dialogs.Find<Button>(form, "button1").PerformClick();
                 });
