@@ -331,8 +331,8 @@ namespace Selection
             double IGV = 0;
             // TE and TC are filled through ref from the saturation temperature in kelvin. The code
             // divides them as pressures, so the ratio is a pressure ratio.
-            mf_net_wa__refprop tesat = new mf_net_wa__refprop(Te + 273.15, ref TE);
-            mf_net_wa__refprop tcsat = new mf_net_wa__refprop(Tc + 273.15, ref TC);
+            SaturationPressure tesat = new SaturationPressure(Te + 273.15, ref TE);
+            SaturationPressure tcsat = new SaturationPressure(Tc + 273.15, ref TC);
             double x1, y1,a1,a2,b0,b1,b2,b3,b4;
             if ((CompressorModel == "RT120") | (CompressorModel == "RT130") | (CompressorModel == "RT140"))
             {
@@ -484,8 +484,8 @@ namespace Selection
         {
             bool check;
             double TE = 0, TC = 0;
-            mf_net_wa__refprop tesat = new mf_net_wa__refprop(Te + 273.15, ref TE);
-            mf_net_wa__refprop tcsat = new mf_net_wa__refprop(Tc + 273.15, ref TC);
+            SaturationPressure tesat = new SaturationPressure(Te + 273.15, ref TE);
+            SaturationPressure tcsat = new SaturationPressure(Tc + 273.15, ref TC);
             double[] relationPara = new double[5];
             double PressureRatio = TC / TE;
 

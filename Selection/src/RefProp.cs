@@ -13,7 +13,7 @@ namespace Selection
         /// Wraps a single-fluid REFPROP session; the constructor does all the work and leaves the
         /// bubble-point pressure in PS.
         /// </summary>
-        public class mf_net_wa__refprop: object
+        public class SaturationPressure
         {
             // lenghts of strings in REFPROP
             public const int refpropfluidpathlength = 255 * 20;   // HFILES
@@ -58,7 +58,7 @@ namespace Selection
 			/// TK is in kelvin; PkPa receives the saturation pressure in kPa, which is also copied
 			/// to PS. When setup or saturation fails, PkPa is NaN.
 			/// </summary>
-			public mf_net_wa__refprop(double TK, ref double PkPa)
+			public SaturationPressure(double TK, ref double PkPa)
 			{
 				x=new double[compsize];
 				HFILES_ch=new char[refpropfluidpathlength+1];
@@ -129,7 +129,7 @@ namespace Selection
 				//------------------------------------------------------------------
 			}
 
-            ~mf_net_wa__refprop()
+            ~SaturationPressure()
 			{
 			}
 

@@ -55,13 +55,13 @@ namespace Selection.Tests
         public void RefpropGivesTheR134aSaturationPressure()
         {
             double p0 = 0, p40 = 0;
-            new RefProp.mf_net_wa__refprop(273.15, ref p0);
-            new RefProp.mf_net_wa__refprop(313.15, ref p40);
+            new RefProp.SaturationPressure(273.15, ref p0);
+            new RefProp.SaturationPressure(313.15, ref p40);
             Assert.InRange(p0, 292.2, 293.2);
             Assert.InRange(p40, 1016.0, 1017.0);
             // Above the critical point there is no saturation pressure: the error is shown and no pressure is given.
             double above = 0;
-            Assert.NotEmpty(Dialogs.Run(() => new RefProp.mf_net_wa__refprop(400, ref above)));
+            Assert.NotEmpty(Dialogs.Run(() => new RefProp.SaturationPressure(400, ref above)));
             Assert.True(double.IsNaN(above), "pressure given: " + above);
         }
 
