@@ -434,7 +434,7 @@ namespace Selection
         /// limits at 0, so only ELWT = 0 with CLWT = 0 (or CFlow) passes. elwt[1], elwt[2], clwt[1]
         /// and clwt[3] are returned to the caller but not used in the test.
         /// </summary>
-        internal bool EnovolpeCheck(double ELWT, double CLWT,bool CFlow, string compressortype, out int[] elwt, out int[] clwt)
+        internal bool EnvelopeCheck(double ELWT, double CLWT,bool CFlow, string compressortype, out int[] elwt, out int[] clwt)
         {
             elwt = new int[4];
             clwt = new int[4];
@@ -657,7 +657,7 @@ namespace Selection
         /// Meeting either threshold is enough for that grade. Band edges go to the lower band, so
         /// 528 exactly uses the ≤528 rules.
         /// </summary>
-        internal int Energylevle_cacu(double cap_gb,double iplv_gb,double cop,bool watercooling)
+        internal int EnergyLevelCal(double cap_gb,double iplv_gb,double cop,bool watercooling)
         {
             if (watercooling)
             {

@@ -57,7 +57,7 @@ namespace Selection
         }
 
         /// <summary>
-        /// 所选机组的压缩机类型，英文界面取英文名；OptionFrm 和 EnovolpeCheck 都读这个名称
+        /// 所选机组的压缩机类型，英文界面取英文名；OptionFrm 和 EnvelopeCheck 都读这个名称
         /// </summary>
         string CompressorTypeName()
         {
@@ -136,7 +136,7 @@ namespace Selection
             inputs.C_EWTConstant = checkBox_CEWTConstant.Checked;
             inputs.compressorStyle = CompressorTypeName();
             int[] elwt, clwt;
-            if (!calculation.EnovolpeCheck(inputs.eLwt, inputs.cLwt, inputs.CFlow, inputs.compressorStyle, out elwt, out clwt))
+            if (!calculation.EnvelopeCheck(inputs.eLwt, inputs.cLwt, inputs.CFlow, inputs.compressorStyle, out elwt, out clwt))
             {
                 MessageBox.Show(string.Format("超出运行范围 Outside the envelope: ELWT {0}～{1} ℃, CLWT {2}～{3} ℃", elwt[0], elwt[3], clwt[0], clwt[2]));
                 return;
@@ -208,7 +208,7 @@ namespace Selection
             outputs.CPDS = standard.condPressdrop[0];
             outputs.RLAS = standard.RLA[0];
             outputs.IPLV = calculation.IPLV_Cal(cop, AHRI4Points);
-            int grade = calculation.Energylevle_cacu(outputs.CapS100, outputs.IPLV, cop[0], true);
+            int grade = calculation.EnergyLevelCal(outputs.CapS100, outputs.IPLV, cop[0], true);
             outputs.lanchingCurrent = StartingCurrent(row);
 
             listView_Results.Items.Clear();
