@@ -241,68 +241,68 @@ namespace Selection
             listView1.Columns.Add("已选择（Selected)", 180);
             listView1.Columns.Add("可选项（Options）", 180);
             listView1.Columns.Add("标配（Standard）", 180);
-            ListViewItem Songla;
+            ListViewItem row;
             // Rows are added in a fixed order, and index i must match options[i], the loops over 0
             // to 7, and the Y bands in listView1_MouseUp. The English branch keeps the same order.
             if (!English)
             {
                 // This overrides the designer text for the Chinese case as well.
                 checkBox1.Text = "其余全部按标准";
-                 Songla = new ListViewItem("启动方式");
-                Songla.SubItems.Add(options[0]);
-                Songla.SubItems.Add("请选择");
+                 row = new ListViewItem("启动方式");
+                row.SubItems.Add(options[0]);
+                row.SubItems.Add("请选择");
                 // Both the Chinese and English compressor names are compared, since CompressorType
                 // may hold either. The match is exact. Oil-free units default to VFD, 6000V or
                 // 10000V units to direct start, and all others to star-delta.
                 if (CompressorType == "磁悬浮变频离心式"| CompressorType == "Oil-Free")
-                    Songla.SubItems.Add("标配（变频）");
+                    row.SubItems.Add("标配（变频）");
                 else if (voltage=="6000V-3PH-50.0Hz" | voltage == "10000V-3PH-50.0Hz")
-                    Songla.SubItems.Add("标配（高压直接启动）");
+                    row.SubItems.Add("标配（高压直接启动）");
                 else
-                    Songla.SubItems.Add("标配（星三角）");
-                listView1.Items.Add(Songla);
+                    row.SubItems.Add("标配（星三角）");
+                listView1.Items.Add(row);
                 
-                Songla = new ListViewItem("蒸发器保温层厚度");
-                Songla.SubItems.Add(options[1]);
-                Songla.SubItems.Add("请选择");
-                Songla.SubItems.Add("标配（20mm）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("蒸发器保温层厚度");
+                row.SubItems.Add(options[1]);
+                row.SubItems.Add("请选择");
+                row.SubItems.Add("标配（20mm）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("蒸发器换热管壁厚");
-                Songla.SubItems.Add(options[2]);
-                Songla.SubItems.Add("请选择");
-                Songla.SubItems.Add("标配（0.635mm）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("蒸发器换热管壁厚");
+                row.SubItems.Add(options[2]);
+                row.SubItems.Add("请选择");
+                row.SubItems.Add("标配（0.635mm）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("冷凝器换热管壁厚");
-                Songla.SubItems.Add(options[3]);
-                Songla.SubItems.Add("请选择");
-                Songla.SubItems.Add("标配（0.635mm）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("冷凝器换热管壁厚");
+                row.SubItems.Add(options[3]);
+                row.SubItems.Add("请选择");
+                row.SubItems.Add("标配（0.635mm）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("水接管形式");
-                Songla.SubItems.Add(options[4]);
-                Songla.SubItems.Add("请选择");
-                Songla.SubItems.Add("标配（GB双法兰）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("水接管形式");
+                row.SubItems.Add(options[4]);
+                row.SubItems.Add("请选择");
+                row.SubItems.Add("标配（GB双法兰）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("两器水接管方向");
-                Songla.SubItems.Add(options[5]);
-                Songla.SubItems.Add("请选择");
-                Songla.SubItems.Add("标配（同侧接管）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("两器水接管方向");
+                row.SubItems.Add(options[5]);
+                row.SubItems.Add("请选择");
+                row.SubItems.Add("标配（同侧接管）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("通讯协议");
-                Songla.SubItems.Add(options[6]);
-                Songla.SubItems.Add("请选择");
-                Songla.SubItems.Add("标配（无）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("通讯协议");
+                row.SubItems.Add(options[6]);
+                row.SubItems.Add("请选择");
+                row.SubItems.Add("标配（无）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("包装形式");
-                Songla.SubItems.Add(options[7]);
-                Songla.SubItems.Add("请选择");
-                Songla.SubItems.Add("标配（塑料薄膜套）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("包装形式");
+                row.SubItems.Add(options[7]);
+                row.SubItems.Add("请选择");
+                row.SubItems.Add("标配（塑料薄膜套）");
+                listView1.Items.Add(row);
 
             }
             else
@@ -310,57 +310,57 @@ namespace Selection
                 checkBox1.Text = "Set other options as standard";
                 // Same eight rows in the same order as the Chinese branch, so indices 0 to 7 line
                 // up in both languages.
-                Songla = new ListViewItem("Start Mode");
-                Songla.SubItems.Add(options[0]);
-                Songla.SubItems.Add("Pls Choose");
+                row = new ListViewItem("Start Mode");
+                row.SubItems.Add(options[0]);
+                row.SubItems.Add("Pls Choose");
                 if (CompressorType == "磁悬浮变频离心式"| CompressorType == "Oil-Free")
-                    Songla.SubItems.Add("Standard（VFD）");
+                    row.SubItems.Add("Standard（VFD）");
                 else if (voltage == "6000V-3PH-50.0Hz" | voltage == "10000V-3PH-50.0Hz")
-                    Songla.SubItems.Add("Standard（Direct Start）");
-                else Songla.SubItems.Add("Standard（Star-Triangle Start）");
-                listView1.Items.Add(Songla);
+                    row.SubItems.Add("Standard（Direct Start）");
+                else row.SubItems.Add("Standard（Star-Triangle Start）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("Evap Insulation");
-                Songla.SubItems.Add(options[1]);
-                Songla.SubItems.Add("Pls Choose");
-                Songla.SubItems.Add("Standard（20mm）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("Evap Insulation");
+                row.SubItems.Add(options[1]);
+                row.SubItems.Add("Pls Choose");
+                row.SubItems.Add("Standard（20mm）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("Evap Tube Thickness");
-                Songla.SubItems.Add(options[2]);
-                Songla.SubItems.Add("Pls Choose");
-                Songla.SubItems.Add("Standard（0.635mm）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("Evap Tube Thickness");
+                row.SubItems.Add(options[2]);
+                row.SubItems.Add("Pls Choose");
+                row.SubItems.Add("Standard（0.635mm）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("Cond Tube Thickness");
-                Songla.SubItems.Add(options[3]);
-                Songla.SubItems.Add("PLs Choose");
-                Songla.SubItems.Add("Standard（0.635mm）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("Cond Tube Thickness");
+                row.SubItems.Add(options[3]);
+                row.SubItems.Add("PLs Choose");
+                row.SubItems.Add("Standard（0.635mm）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("Waterpipe Joint Type");
-                Songla.SubItems.Add(options[4]);
-                Songla.SubItems.Add("Pls Choose");
-                Songla.SubItems.Add("Standard（GB Daul Flange）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("Waterpipe Joint Type");
+                row.SubItems.Add(options[4]);
+                row.SubItems.Add("Pls Choose");
+                row.SubItems.Add("Standard（GB Daul Flange）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("Direction of Waterpipes");
-                Songla.SubItems.Add( options[5]);
-                Songla.SubItems.Add("Pls Choose");
-                Songla.SubItems.Add("Standard（Same Side）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("Direction of Waterpipes");
+                row.SubItems.Add( options[5]);
+                row.SubItems.Add("Pls Choose");
+                row.SubItems.Add("Standard（Same Side）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("Protocol");
-                Songla.SubItems.Add(options[6]);
-                Songla.SubItems.Add("Pls Choose");
-                Songla.SubItems.Add("Standard（None）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("Protocol");
+                row.SubItems.Add(options[6]);
+                row.SubItems.Add("Pls Choose");
+                row.SubItems.Add("Standard（None）");
+                listView1.Items.Add(row);
 
-                Songla = new ListViewItem("Package");
-                Songla.SubItems.Add(options[7]);
-                Songla.SubItems.Add("Pls Choose");
-                Songla.SubItems.Add("Standard（Plastic Bag）");
-                listView1.Items.Add(Songla);
+                row = new ListViewItem("Package");
+                row.SubItems.Add(options[7]);
+                row.SubItems.Add("Pls Choose");
+                row.SubItems.Add("Standard（Plastic Bag）");
+                listView1.Items.Add(row);
             }
         }
 
