@@ -173,7 +173,7 @@ namespace Selection
         public static extern double Selections(Conditions conditions, Switchs switchs, out Output output);
         internal void CapacityMax(Conditions conditions, Switchs switchs, out Output output)
         {
-            double power = Selections(conditions, switchs, out output);
+            Selections(conditions, switchs, out output);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace Selection
             // The cap of 102 applies only to this first call; inside the loop IGV is always
             // clamped to 100.
             conditions.IGV = Math.Min(conditions.IGV + 10, 102);
-            double power = Selections(conditions, switchs, out output);
+            Selections(conditions, switchs, out output);
             //双变量寻优计算，模拟工况
             double LowCapacity;
             do
@@ -225,7 +225,7 @@ namespace Selection
                 // Evaporator duty uses compressor capacity only; the condenser duty above adds
                 // compressor power.
                 conditions.TE = HT.HeatTransfer(capacity * outputs.compressorCount, inputs.ePasses, inputs.efouling, inputs.eFlow, inputs.eLwt, inputs.eEwt, outputs.E_TubesLength, outputs.E_TubesCount, outputs.E_OneInch, outputs.OilFree)[7];
-                double M = Selections(conditions, switchs, out output);
+                Selections(conditions, switchs, out output);
                 power2 = output.Power;
                 capacity = Math.Max(output.Q, 100);
                 // Oil-free units step speed down by 0.5 Hz per pass and hold IGV at 100 while Hz
@@ -331,8 +331,8 @@ namespace Selection
             double IGV = 0;
             // TE and TC are filled through ref from the saturation temperature in kelvin. The code
             // divides them as pressures, so the ratio is a pressure ratio.
-            SaturationPressure tesat = new SaturationPressure(Te + 273.15, ref TE);
-            SaturationPressure tcsat = new SaturationPressure(Tc + 273.15, ref TC);
+            new SaturationPressure(Te + 273.15, ref TE);
+            new SaturationPressure(Tc + 273.15, ref TC);
             double x1, y1,a1,a2,b0,b1,b2,b3,b4;
             if ((CompressorModel == "RT120") | (CompressorModel == "RT130") | (CompressorModel == "RT140"))
             {
@@ -484,8 +484,8 @@ namespace Selection
         {
             bool check;
             double TE = 0, TC = 0;
-            SaturationPressure tesat = new SaturationPressure(Te + 273.15, ref TE);
-            SaturationPressure tcsat = new SaturationPressure(Tc + 273.15, ref TC);
+            new SaturationPressure(Te + 273.15, ref TE);
+            new SaturationPressure(Tc + 273.15, ref TC);
             double[] relationPara = new double[5];
             double PressureRatio = TC / TE;
 
