@@ -197,14 +197,12 @@ namespace Selection
             {
                 // Standard, empty and null cells all collapse to "", so only real alternatives
                 // reach the summary.
-                OptionFrm.options[i] ="";
                 OptionFrm.options[i] = this.listView1.Items[i].SubItems[1].Text;
                 if ((options[i] == "标配" | options[i] == "Standard" | options[i] == null | OptionFrm.options[i] == ""))
                     OptionFrm.options[i] = "";
                 else
                 {
                     opname[i] = this.listView1.Items[i].SubItems[0].Text + ":";
-                    OptionFrm.options[i] = options[i];
                 }
                 // Options is appended to, not reset here; OptionFrm_Load clears it. For example,
                 // Evap Insulation set to 40mm and Protocol set to ModBus, with all else standard,
@@ -378,8 +376,6 @@ namespace Selection
             if (lvi!=null)
             {
             Rectangle rc = lvi.Bounds;
-            int startx = listView1.Columns[0].Width;
-            int starty = listView1.Columns[0].Width + listView1.Columns[2].Width;
             this.comboBox1.Visible = false;
             // Y is the row's top plus the list's offset on the form. The row is identified later
             // from this Y, not from the item index.
